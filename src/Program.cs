@@ -17,6 +17,7 @@ namespace TimeConverterScrapProject
 
             // The DateTime has Unspecified kind, so how it is treated depends on TimeConverter.
             Double converterTest1 = TimeConverter.ToJulianDate(new DateTime(2009, 6, 19, 18, 0, 0));
+            Console.WriteLine(converterTest1);
 
             #endregion
 
@@ -25,13 +26,14 @@ namespace TimeConverterScrapProject
             // Converting back from converterTest1 exercises the round trip; the result is never
             // compared with the input.
             DateTime converterTest2 = TimeConverter.JulianToCalendarDate(converterTest1);
+            Console.WriteLine(converterTest2);
 
             #endregion
 
             #region --- SIDEAREAL TIME ---
 
-            // None of the results are printed or checked.
             TimeSpan converterTest4 = TimeConverter.ToSiderealTime(new DateTime(1980, 4, 22, 14, 36, 51));
+            Console.WriteLine(converterTest4);
 
             #endregion
 
