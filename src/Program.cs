@@ -30,7 +30,7 @@ namespace TimeConverterScrapProject
 
             #endregion
 
-            #region --- SIDEAREAL TIME ---
+            #region --- SIDEREAL TIME ---
 
             TimeSpan converterTest4 = TimeConverter.ToSiderealTime(new DateTime(1980, 4, 22, 14, 36, 51));
             Console.WriteLine(converterTest4);
