@@ -22,8 +22,8 @@ namespace J2i.Net.TimeLibrary
 
         public static TimeSpan ToSiderealTime(DateTime date)
         {
-            Double hours = (18.697374558 + 24.06570982441908 * (ToJulianDate(date) - 2451545.0)) % 24;
-            return TimeSpan.FromHours(hours < 0 ? hours + 24 : hours);
+            Double hours = (18.697374558 + 24.06570982441908 * (ToJulianDate(date) - 2451545.0)) % TimeSpan.HoursPerDay;
+            return TimeSpan.FromHours(hours < 0 ? hours + TimeSpan.HoursPerDay : hours);
         }
     }
 }
